@@ -1,0 +1,11 @@
+// Stand-in for AppPaymentModelInfo of google/ads/googleads/v26/common/criteria.proto: the schema is in CriteriaReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V26.Common {
+  public sealed partial class AppPaymentModelInfo : StandInMessage<AppPaymentModelInfo> {
+    public global::Google.Ads.GoogleAds.V26.Enums.AppPaymentModelTypeEnum.Types.AppPaymentModelType Type { get => Get<global::Google.Ads.GoogleAds.V26.Enums.AppPaymentModelTypeEnum.Types.AppPaymentModelType>(); set => Set(value); }
+  }
+}

@@ -1,0 +1,13 @@
+// Stand-in for ExtendedDemographicInfo of google/ads/googleads/v26/common/criteria.proto: the schema is in CriteriaReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V26.Common {
+  public sealed partial class ExtendedDemographicInfo : StandInMessage<ExtendedDemographicInfo> {
+    public long ExtendedDemographicId { get => Get<long>(); set => Set(value); }
+    public bool HasExtendedDemographicId => Has(nameof(ExtendedDemographicId));
+    public void ClearExtendedDemographicId() => Clear(nameof(ExtendedDemographicId));
+  }
+}

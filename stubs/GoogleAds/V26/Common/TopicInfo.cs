@@ -1,0 +1,14 @@
+// Stand-in for TopicInfo of google/ads/googleads/v26/common/criteria.proto: the schema is in CriteriaReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V26.Common {
+  public sealed partial class TopicInfo : StandInMessage<TopicInfo> {
+    public string TopicConstant { get => Get<string>(); set => Set(value); }
+    public bool HasTopicConstant => Has(nameof(TopicConstant));
+    public void ClearTopicConstant() => Clear(nameof(TopicConstant));
+    public pbc::RepeatedField<string> Path => List<string>();
+  }
+}
