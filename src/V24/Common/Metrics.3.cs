@@ -1,6 +1,6 @@
 using pb = global::Google.Protobuf;
 
-namespace Google.Ads.GoogleAds.V4.Common {
+namespace Google.Ads.GoogleAds.V24.Common {
 
   public sealed partial class Metrics : pb::IMessage<Metrics>
       , pb::IBufferMessage
@@ -473,12 +473,12 @@ namespace Google.Ads.GoogleAds.V4.Common {
             // Enum fields are plain varints, not wrappers. They are assigned without the zero
             // check, so a later occurrence always replaces an earlier one, even with the enum's
             // zero value. Numbers outside the known members are still cast and stored as they are.
-            HistoricalCreativeQualityScore = (global::Google.Ads.GoogleAds.V4.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket) input.ReadEnum();
+            HistoricalCreativeQualityScore = (global::Google.Ads.GoogleAds.V24.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket) input.ReadEnum();
             break;
           }
           case 648: {
             // This has the same unconditional overwrite as tag 640. Tag 648 is (81 << 3) | 0.
-            HistoricalLandingPageQualityScore = (global::Google.Ads.GoogleAds.V4.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket) input.ReadEnum();
+            HistoricalLandingPageQualityScore = (global::Google.Ads.GoogleAds.V24.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket) input.ReadEnum();
             break;
           }
           case 658: {
@@ -493,7 +493,7 @@ namespace Google.Ads.GoogleAds.V4.Common {
           case 664: {
             // This has the same unconditional overwrite as tag 640. Tag 664 is (83 << 3) | 0, the
             // third enum field in this message.
-            HistoricalSearchPredictedCtr = (global::Google.Ads.GoogleAds.V4.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket) input.ReadEnum();
+            HistoricalSearchPredictedCtr = (global::Google.Ads.GoogleAds.V24.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket) input.ReadEnum();
             break;
           }
           case 674: {

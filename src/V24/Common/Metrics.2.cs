@@ -5,7 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Google.Ads.GoogleAds.V4.Common {
+namespace Google.Ads.GoogleAds.V24.Common {
 
   #region Messages
 
@@ -311,7 +311,7 @@ namespace Google.Ads.GoogleAds.V4.Common {
     /// Creative historical quality score.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Google.Ads.GoogleAds.V4.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket HistoricalCreativeQualityScore {
+    public global::Google.Ads.GoogleAds.V24.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket HistoricalCreativeQualityScore {
       // The quality score buckets are plain enum values, not nullables. An unset field reads as
       // the enum's zero member, so "not reported" cannot be told apart from that member by a null
       // check.
@@ -325,7 +325,7 @@ namespace Google.Ads.GoogleAds.V4.Common {
     /// Historical landing page quality score.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Google.Ads.GoogleAds.V4.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket HistoricalLandingPageQualityScore {
+    public global::Google.Ads.GoogleAds.V24.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket HistoricalLandingPageQualityScore {
       get { return historicalLandingPageQualityScore_; }
       set {
         historicalLandingPageQualityScore_ = value;
@@ -351,7 +351,7 @@ namespace Google.Ads.GoogleAds.V4.Common {
     /// Historical search predicted click through rate (CTR) quality score.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Google.Ads.GoogleAds.V4.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket HistoricalSearchPredictedCtr {
+    public global::Google.Ads.GoogleAds.V24.Enums.QualityScoreBucketEnum.Types.QualityScoreBucket HistoricalSearchPredictedCtr {
       get { return historicalSearchPredictedCtr_; }
       set {
         historicalSearchPredictedCtr_ = value;
@@ -447,7 +447,7 @@ namespace Google.Ads.GoogleAds.V4.Common {
     /// The types of payable and free interactions.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V4.Enums.InteractionEventTypeEnum.Types.InteractionEventType> InteractionEventTypes {
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V24.Enums.InteractionEventTypeEnum.Types.InteractionEventType> InteractionEventTypes {
       // This list has only a getter, so callers change it in place with Add, Clear or AddRange and
       // can never replace it. An empty list is the "no interaction types" state, because the list
       // itself is never absent the way the nullable figures are.
