@@ -1,0 +1,18 @@
+// Stand-in for google/ads/googleads/v25/enums/local_services_employee_type.proto: that schema is not in this code.
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V25.Enums {
+  public static class LocalServicesEmployeeTypeReflection {
+    public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v25/enums/local_services_employee_type.proto", typeof(LocalServicesEmployeeTypeEnum));
+  }
+
+  public sealed partial class LocalServicesEmployeeTypeEnum : StandInMessage<LocalServicesEmployeeTypeEnum> {
+    public static partial class Types {
+      public enum LocalServicesEmployeeType {
+        [pbr::OriginalName("UNSPECIFIED")] Unspecified = 0,
+        [pbr::OriginalName("UNKNOWN")] Unknown = 1,
+      }
+    }
+  }
+}
