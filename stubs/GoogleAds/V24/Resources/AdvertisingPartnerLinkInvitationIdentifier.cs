@@ -1,0 +1,13 @@
+// Stand-in for AdvertisingPartnerLinkInvitationIdentifier of google/ads/googleads/v24/resources/product_link_invitation.proto: the schema is in ProductLinkInvitationReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V24.Resources {
+  public sealed partial class AdvertisingPartnerLinkInvitationIdentifier : StandInMessage<AdvertisingPartnerLinkInvitationIdentifier> {
+    public string Customer { get => Get<string>(); set => Set(value); }
+    public bool HasCustomer => Has(nameof(Customer));
+    public void ClearCustomer() => Clear(nameof(Customer));
+  }
+}
