@@ -5,7 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Google.Ads.GoogleAds.V7.Resources {
+namespace Google.Ads.GoogleAds.V26.Resources {
 
   #region Messages
   /// <summary>
@@ -23,15 +23,15 @@ namespace Google.Ads.GoogleAds.V7.Resources {
     /// The codec tag 98 is field 12 with wire type 2, written as (12 &lt;&lt; 3) | 2. It must equal
     /// the case label that reads this list in InternalMergeFrom.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V7.Common.CustomParameter> _repeated_urlCustomParameters_codec
-        = pb::FieldCodec.ForMessage(98, global::Google.Ads.GoogleAds.V7.Common.CustomParameter.Parser);
+    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V26.Common.CustomParameter> _repeated_urlCustomParameters_codec
+        = pb::FieldCodec.ForMessage(98, global::Google.Ads.GoogleAds.V26.Common.CustomParameter.Parser);
 
     /// <summary>
     /// Tag 322 is field 40 with wire type 2, since 40 * 8 + 2 = 322. Each entry is a
     /// length-delimited FrequencyCapEntry.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V7.Common.FrequencyCapEntry> _repeated_frequencyCaps_codec
-        = pb::FieldCodec.ForMessage(322, global::Google.Ads.GoogleAds.V7.Common.FrequencyCapEntry.Parser);
+    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V26.Common.FrequencyCapEntry> _repeated_frequencyCaps_codec
+        = pb::FieldCodec.ForMessage(322, global::Google.Ads.GoogleAds.V26.Common.FrequencyCapEntry.Parser);
 
     /// <summary>
     /// Tag 490 is field 61 with wire type 2, since 61 * 8 + 2 = 490. Each label string is its own
@@ -44,8 +44,8 @@ namespace Google.Ads.GoogleAds.V7.Resources {
     /// Tag 554 is field 69 with wire type 2, the packed form. The lambdas map the enum to and from
     /// its raw int, so numbers outside the enum still round-trip.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V7.Enums.AssetFieldTypeEnum.Types.AssetFieldType> _repeated_excludedParentAssetFieldTypes_codec
-        = pb::FieldCodec.ForEnum(554, x => (int) x, x => (global::Google.Ads.GoogleAds.V7.Enums.AssetFieldTypeEnum.Types.AssetFieldType) x);
+    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V26.Enums.AssetFieldTypeEnum.Types.AssetFieldType> _repeated_excludedParentAssetFieldTypes_codec
+        = pb::FieldCodec.ForEnum(554, x => (int) x, x => (global::Google.Ads.GoogleAds.V26.Enums.AssetFieldTypeEnum.Types.AssetFieldType) x);
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -70,19 +70,19 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           // Tag 40 is field 5, wire type 0 (varint). The int is cast without range checks, so
           // unknown enum numbers are kept as is.
           case 40: {
-            Status = (global::Google.Ads.GoogleAds.V7.Enums.CampaignStatusEnum.Types.CampaignStatus) input.ReadEnum();
+            Status = (global::Google.Ads.GoogleAds.V26.Enums.CampaignStatusEnum.Types.CampaignStatus) input.ReadEnum();
             break;
           }
           case 64: {
-            AdServingOptimizationStatus = (global::Google.Ads.GoogleAds.V7.Enums.AdServingOptimizationStatusEnum.Types.AdServingOptimizationStatus) input.ReadEnum();
+            AdServingOptimizationStatus = (global::Google.Ads.GoogleAds.V26.Enums.AdServingOptimizationStatusEnum.Types.AdServingOptimizationStatus) input.ReadEnum();
             break;
           }
           case 72: {
-            AdvertisingChannelType = (global::Google.Ads.GoogleAds.V7.Enums.AdvertisingChannelTypeEnum.Types.AdvertisingChannelType) input.ReadEnum();
+            AdvertisingChannelType = (global::Google.Ads.GoogleAds.V26.Enums.AdvertisingChannelTypeEnum.Types.AdvertisingChannelType) input.ReadEnum();
             break;
           }
           case 80: {
-            AdvertisingChannelSubType = (global::Google.Ads.GoogleAds.V7.Enums.AdvertisingChannelSubTypeEnum.Types.AdvertisingChannelSubType) input.ReadEnum();
+            AdvertisingChannelSubType = (global::Google.Ads.GoogleAds.V26.Enums.AdvertisingChannelSubTypeEnum.Types.AdvertisingChannelSubType) input.ReadEnum();
             break;
           }
           // Repeated message field. Entries from every occurrence are appended, never replaced.
@@ -94,27 +94,27 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             // Tag 114 is field 14. A message is created only when none exists, so repeated
             // occurrences on the wire merge into one object instead of replacing it.
             if (networkSettings_ == null) {
-              NetworkSettings = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.NetworkSettings();
+              NetworkSettings = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.NetworkSettings();
             }
             input.ReadMessage(NetworkSettings);
             break;
           }
           case 136: {
-            ExperimentType = (global::Google.Ads.GoogleAds.V7.Enums.CampaignExperimentTypeEnum.Types.CampaignExperimentType) input.ReadEnum();
+            ExperimentType = (global::Google.Ads.GoogleAds.V26.Enums.CampaignExperimentTypeEnum.Types.CampaignExperimentType) input.ReadEnum();
             break;
           }
           case 168: {
-            ServingStatus = (global::Google.Ads.GoogleAds.V7.Enums.CampaignServingStatusEnum.Types.CampaignServingStatus) input.ReadEnum();
+            ServingStatus = (global::Google.Ads.GoogleAds.V26.Enums.CampaignServingStatusEnum.Types.CampaignServingStatus) input.ReadEnum();
             break;
           }
           case 176: {
-            BiddingStrategyType = (global::Google.Ads.GoogleAds.V7.Enums.BiddingStrategyTypeEnum.Types.BiddingStrategyType) input.ReadEnum();
+            BiddingStrategyType = (global::Google.Ads.GoogleAds.V26.Enums.BiddingStrategyTypeEnum.Types.BiddingStrategyType) input.ReadEnum();
             break;
           }
           case 194: {
             // Bidding-strategy oneof member, tag 194 (field 24). A fresh builder is used every
             // time.
-            global::Google.Ads.GoogleAds.V7.Common.ManualCpc subBuilder = new global::Google.Ads.GoogleAds.V7.Common.ManualCpc();
+            global::Google.Ads.GoogleAds.V26.Common.ManualCpc subBuilder = new global::Google.Ads.GoogleAds.V26.Common.ManualCpc();
             // The existing value is folded in only when the oneof already holds this same member.
             // A different member seen earlier is discarded, so the last strategy on the wire wins.
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.ManualCpc) {
@@ -127,7 +127,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             break;
           }
           case 202: {
-            global::Google.Ads.GoogleAds.V7.Common.ManualCpm subBuilder = new global::Google.Ads.GoogleAds.V7.Common.ManualCpm();
+            global::Google.Ads.GoogleAds.V26.Common.ManualCpm subBuilder = new global::Google.Ads.GoogleAds.V26.Common.ManualCpm();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.ManualCpm) {
               subBuilder.MergeFrom(ManualCpm);
             }
@@ -136,7 +136,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             break;
           }
           case 210: {
-            global::Google.Ads.GoogleAds.V7.Common.TargetCpa subBuilder = new global::Google.Ads.GoogleAds.V7.Common.TargetCpa();
+            global::Google.Ads.GoogleAds.V26.Common.TargetCpa subBuilder = new global::Google.Ads.GoogleAds.V26.Common.TargetCpa();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.TargetCpa) {
               subBuilder.MergeFrom(TargetCpa);
             }
@@ -145,7 +145,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             break;
           }
           case 218: {
-            global::Google.Ads.GoogleAds.V7.Common.TargetSpend subBuilder = new global::Google.Ads.GoogleAds.V7.Common.TargetSpend();
+            global::Google.Ads.GoogleAds.V26.Common.TargetSpend subBuilder = new global::Google.Ads.GoogleAds.V26.Common.TargetSpend();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.TargetSpend) {
               subBuilder.MergeFrom(TargetSpend);
             }
@@ -154,7 +154,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             break;
           }
           case 234: {
-            global::Google.Ads.GoogleAds.V7.Common.TargetRoas subBuilder = new global::Google.Ads.GoogleAds.V7.Common.TargetRoas();
+            global::Google.Ads.GoogleAds.V26.Common.TargetRoas subBuilder = new global::Google.Ads.GoogleAds.V26.Common.TargetRoas();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.TargetRoas) {
               subBuilder.MergeFrom(TargetRoas);
             }
@@ -163,7 +163,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             break;
           }
           case 242: {
-            global::Google.Ads.GoogleAds.V7.Common.MaximizeConversions subBuilder = new global::Google.Ads.GoogleAds.V7.Common.MaximizeConversions();
+            global::Google.Ads.GoogleAds.V26.Common.MaximizeConversions subBuilder = new global::Google.Ads.GoogleAds.V26.Common.MaximizeConversions();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.MaximizeConversions) {
               subBuilder.MergeFrom(MaximizeConversions);
             }
@@ -172,7 +172,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             break;
           }
           case 250: {
-            global::Google.Ads.GoogleAds.V7.Common.MaximizeConversionValue subBuilder = new global::Google.Ads.GoogleAds.V7.Common.MaximizeConversionValue();
+            global::Google.Ads.GoogleAds.V26.Common.MaximizeConversionValue subBuilder = new global::Google.Ads.GoogleAds.V26.Common.MaximizeConversionValue();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.MaximizeConversionValue) {
               subBuilder.MergeFrom(MaximizeConversionValue);
             }
@@ -184,14 +184,14 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             // Tag 258 is field 32. Same create-if-null then merge rule as the other singular
             // message fields.
             if (hotelSetting_ == null) {
-              HotelSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.HotelSettingInfo();
+              HotelSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.HotelSettingInfo();
             }
             input.ReadMessage(HotelSetting);
             break;
           }
           case 266: {
             if (dynamicSearchAdsSetting_ == null) {
-              DynamicSearchAdsSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.DynamicSearchAdsSetting();
+              DynamicSearchAdsSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.DynamicSearchAdsSetting();
             }
             input.ReadMessage(DynamicSearchAdsSetting);
             break;
@@ -199,7 +199,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           // Tag 274 is field 34, another member of the bidding-strategy oneof. It follows the same
           // merge-only-if-same-case rule.
           case 274: {
-            global::Google.Ads.GoogleAds.V7.Common.PercentCpc subBuilder = new global::Google.Ads.GoogleAds.V7.Common.PercentCpc();
+            global::Google.Ads.GoogleAds.V26.Common.PercentCpc subBuilder = new global::Google.Ads.GoogleAds.V26.Common.PercentCpc();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.PercentCpc) {
               subBuilder.MergeFrom(PercentCpc);
             }
@@ -209,13 +209,13 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           }
           case 290: {
             if (shoppingSetting_ == null) {
-              ShoppingSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.ShoppingSetting();
+              ShoppingSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.ShoppingSetting();
             }
             input.ReadMessage(ShoppingSetting);
             break;
           }
           case 298: {
-            global::Google.Ads.GoogleAds.V7.Common.ManualCpv subBuilder = new global::Google.Ads.GoogleAds.V7.Common.ManualCpv();
+            global::Google.Ads.GoogleAds.V26.Common.ManualCpv subBuilder = new global::Google.Ads.GoogleAds.V26.Common.ManualCpv();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.ManualCpv) {
               subBuilder.MergeFrom(ManualCpv);
             }
@@ -225,7 +225,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           }
           case 314: {
             if (realTimeBiddingSetting_ == null) {
-              RealTimeBiddingSetting = new global::Google.Ads.GoogleAds.V7.Common.RealTimeBiddingSetting();
+              RealTimeBiddingSetting = new global::Google.Ads.GoogleAds.V26.Common.RealTimeBiddingSetting();
             }
             input.ReadMessage(RealTimeBiddingSetting);
             break;
@@ -236,7 +236,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           }
           // Tag 330 is field 41, a bidding-strategy oneof member.
           case 330: {
-            global::Google.Ads.GoogleAds.V7.Common.TargetCpm subBuilder = new global::Google.Ads.GoogleAds.V7.Common.TargetCpm();
+            global::Google.Ads.GoogleAds.V26.Common.TargetCpm subBuilder = new global::Google.Ads.GoogleAds.V26.Common.TargetCpm();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.TargetCpm) {
               subBuilder.MergeFrom(TargetCpm);
             }
@@ -246,40 +246,40 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           }
           // Tag 336 is field 42, wire type 0, since 42 * 8 = 336.
           case 336: {
-            VideoBrandSafetySuitability = (global::Google.Ads.GoogleAds.V7.Enums.BrandSafetySuitabilityEnum.Types.BrandSafetySuitability) input.ReadEnum();
+            VideoBrandSafetySuitability = (global::Google.Ads.GoogleAds.V26.Enums.BrandSafetySuitabilityEnum.Types.BrandSafetySuitability) input.ReadEnum();
             break;
           }
           case 346: {
             if (targetingSetting_ == null) {
-              TargetingSetting = new global::Google.Ads.GoogleAds.V7.Common.TargetingSetting();
+              TargetingSetting = new global::Google.Ads.GoogleAds.V26.Common.TargetingSetting();
             }
             input.ReadMessage(TargetingSetting);
             break;
           }
           case 354: {
             if (vanityPharma_ == null) {
-              VanityPharma = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.VanityPharma();
+              VanityPharma = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.VanityPharma();
             }
             input.ReadMessage(VanityPharma);
             break;
           }
           case 362: {
             if (selectiveOptimization_ == null) {
-              SelectiveOptimization = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.SelectiveOptimization();
+              SelectiveOptimization = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.SelectiveOptimization();
             }
             input.ReadMessage(SelectiveOptimization);
             break;
           }
           case 370: {
             if (trackingSetting_ == null) {
-              TrackingSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.TrackingSetting();
+              TrackingSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.TrackingSetting();
             }
             input.ReadMessage(TrackingSetting);
             break;
           }
           case 378: {
             if (geoTargetTypeSetting_ == null) {
-              GeoTargetTypeSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.GeoTargetTypeSetting();
+              GeoTargetTypeSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.GeoTargetTypeSetting();
             }
             input.ReadMessage(GeoTargetTypeSetting);
             break;
@@ -287,7 +287,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           // Tags 386 and 394 (fields 48 and 49) are the last bidding-strategy oneof members read
           // here.
           case 386: {
-            global::Google.Ads.GoogleAds.V7.Common.TargetImpressionShare subBuilder = new global::Google.Ads.GoogleAds.V7.Common.TargetImpressionShare();
+            global::Google.Ads.GoogleAds.V26.Common.TargetImpressionShare subBuilder = new global::Google.Ads.GoogleAds.V26.Common.TargetImpressionShare();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.TargetImpressionShare) {
               subBuilder.MergeFrom(TargetImpressionShare);
             }
@@ -296,7 +296,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
             break;
           }
           case 394: {
-            global::Google.Ads.GoogleAds.V7.Common.Commission subBuilder = new global::Google.Ads.GoogleAds.V7.Common.Commission();
+            global::Google.Ads.GoogleAds.V26.Common.Commission subBuilder = new global::Google.Ads.GoogleAds.V26.Common.Commission();
             if (campaignBiddingStrategyCase_ == CampaignBiddingStrategyOneofCase.Commission) {
               subBuilder.MergeFrom(Commission);
             }
@@ -306,26 +306,26 @@ namespace Google.Ads.GoogleAds.V7.Resources {
           }
           case 402: {
             if (localCampaignSetting_ == null) {
-              LocalCampaignSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.LocalCampaignSetting();
+              LocalCampaignSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.LocalCampaignSetting();
             }
             input.ReadMessage(LocalCampaignSetting);
             break;
           }
           case 410: {
             if (appCampaignSetting_ == null) {
-              AppCampaignSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.AppCampaignSetting();
+              AppCampaignSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.AppCampaignSetting();
             }
             input.ReadMessage(AppCampaignSetting);
             break;
           }
           // Tag 416 is field 52, varint-encoded enum.
           case 416: {
-            PaymentMode = (global::Google.Ads.GoogleAds.V7.Enums.PaymentModeEnum.Types.PaymentMode) input.ReadEnum();
+            PaymentMode = (global::Google.Ads.GoogleAds.V26.Enums.PaymentModeEnum.Types.PaymentMode) input.ReadEnum();
             break;
           }
           case 434: {
             if (optimizationGoalSetting_ == null) {
-              OptimizationGoalSetting = new global::Google.Ads.GoogleAds.V7.Resources.Campaign.Types.OptimizationGoalSetting();
+              OptimizationGoalSetting = new global::Google.Ads.GoogleAds.V26.Resources.Campaign.Types.OptimizationGoalSetting();
             }
             input.ReadMessage(OptimizationGoalSetting);
             break;
@@ -419,7 +419,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
         public static pbr::MessageDescriptor Descriptor {
           // Index 0 must match this message's position among Campaign's nested types.
           // HotelSettingInfo uses index 1.
-          get { return global::Google.Ads.GoogleAds.V7.Resources.Campaign.Descriptor.NestedTypes[0]; }
+          get { return global::Google.Ads.GoogleAds.V26.Resources.Campaign.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -796,7 +796,7 @@ namespace Google.Ads.GoogleAds.V7.Resources {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
           // Index 1 must match this message's position among Campaign's nested types.
-          get { return global::Google.Ads.GoogleAds.V7.Resources.Campaign.Descriptor.NestedTypes[1]; }
+          get { return global::Google.Ads.GoogleAds.V26.Resources.Campaign.Descriptor.NestedTypes[1]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
