@@ -10,8 +10,6 @@ namespace Google.Ads.GoogleAds.V26.Resources {
   public sealed partial class Recommendation : pb::IMessage<Recommendation>, pb::IBufferMessage {
     private static readonly pb::MessageParser<Recommendation> _parser = new pb::MessageParser<Recommendation>(() => new Recommendation());
 
-    partial void OnConstruction();
-
     private readonly static string CampaignBudgetDefaultValue = "";
 
     private readonly static string CampaignDefaultValue = "";
@@ -1357,8 +1355,6 @@ namespace Google.Ads.GoogleAds.V26.Resources {
     public static partial class Types {
       public sealed partial class ResponsiveSearchAdAssetRecommendation : pb::IMessage<ResponsiveSearchAdAssetRecommendation>, pb::IBufferMessage {
         private static readonly pb::MessageParser<ResponsiveSearchAdAssetRecommendation> _parser = new pb::MessageParser<ResponsiveSearchAdAssetRecommendation>(() => new ResponsiveSearchAdAssetRecommendation());
-
-        partial void OnConstruction();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
