@@ -22,10 +22,10 @@ namespace Google.Ads.GoogleAds.Tests
         [Fact]
         public void ErrorCodeRoundTrips()
         {
-            var code = new ErrorCode { BatchJobError = BatchJobErrorEnum.Types.BatchJobError.Unknown };
+            var code = new ErrorCode { QueryError = QueryErrorEnum.Types.QueryError.Unknown };
             var parsed = RoundTrip(code);
-            Assert.Equal(ErrorCode.ErrorCodeOneofCase.BatchJobError, parsed.ErrorCodeCase);
-            Assert.Contains("\"batchJobError\": \"UNKNOWN\"", parsed.ToString());
+            Assert.Equal(ErrorCode.ErrorCodeOneofCase.QueryError, parsed.ErrorCodeCase);
+            Assert.Contains("\"queryError\": \"UNKNOWN\"", parsed.ToString());
         }
 
         // Setting one error kind ends the other; clearing a kind that is not set keeps the one that is.

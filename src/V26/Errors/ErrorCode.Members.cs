@@ -35,6 +35,15 @@ namespace Google.Ads.GoogleAds.V26.Errors {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public ErrorCode(ErrorCode other) : this() {
       switch (other.ErrorCodeCase) {
+        case ErrorCodeOneofCase.QueryError:
+          QueryError = other.QueryError;
+          break;
+        case ErrorCodeOneofCase.QuotaError:
+          QuotaError = other.QuotaError;
+          break;
+        case ErrorCodeOneofCase.CustomerError:
+          CustomerError = other.CustomerError;
+          break;
         case ErrorCodeOneofCase.NewResourceCreationError:
           NewResourceCreationError = other.NewResourceCreationError;
           break;
@@ -204,6 +213,75 @@ namespace Google.Ads.GoogleAds.V26.Errors {
       return new ErrorCode(this);
     }
 
+    public const int QueryErrorFieldNumber = 5;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Ads.GoogleAds.V26.Errors.QueryErrorEnum.Types.QueryError QueryError {
+      get { return HasQueryError ? (global::Google.Ads.GoogleAds.V26.Errors.QueryErrorEnum.Types.QueryError) errorCode_ : global::Google.Ads.GoogleAds.V26.Errors.QueryErrorEnum.Types.QueryError.Unspecified; }
+      set {
+        errorCode_ = value;
+        errorCodeCase_ = ErrorCodeOneofCase.QueryError;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasQueryError {
+      get { return errorCodeCase_ == ErrorCodeOneofCase.QueryError; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearQueryError() {
+      if (HasQueryError) {
+        ClearErrorCode();
+      }
+    }
+
+    public const int QuotaErrorFieldNumber = 11;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Ads.GoogleAds.V26.Errors.QuotaErrorEnum.Types.QuotaError QuotaError {
+      get { return HasQuotaError ? (global::Google.Ads.GoogleAds.V26.Errors.QuotaErrorEnum.Types.QuotaError) errorCode_ : global::Google.Ads.GoogleAds.V26.Errors.QuotaErrorEnum.Types.QuotaError.Unspecified; }
+      set {
+        errorCode_ = value;
+        errorCodeCase_ = ErrorCodeOneofCase.QuotaError;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasQuotaError {
+      get { return errorCodeCase_ == ErrorCodeOneofCase.QuotaError; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearQuotaError() {
+      if (HasQuotaError) {
+        ClearErrorCode();
+      }
+    }
+
+    public const int CustomerErrorFieldNumber = 90;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Ads.GoogleAds.V26.Errors.CustomerErrorEnum.Types.CustomerError CustomerError {
+      get { return HasCustomerError ? (global::Google.Ads.GoogleAds.V26.Errors.CustomerErrorEnum.Types.CustomerError) errorCode_ : global::Google.Ads.GoogleAds.V26.Errors.CustomerErrorEnum.Types.CustomerError.Unspecified; }
+      set {
+        errorCode_ = value;
+        errorCodeCase_ = ErrorCodeOneofCase.CustomerError;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasCustomerError {
+      get { return errorCodeCase_ == ErrorCodeOneofCase.CustomerError; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearCustomerError() {
+      if (HasCustomerError) {
+        ClearErrorCode();
+      }
+    }
+
     public const int NewResourceCreationErrorFieldNumber = 45;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -342,6 +420,9 @@ namespace Google.Ads.GoogleAds.V26.Errors {
 
     public enum ErrorCodeOneofCase {
       None = 0,
+      QueryError = 5,
+      QuotaError = 11,
+      CustomerError = 90,
       NewResourceCreationError = 45,
       NotEmptyError = 46,
       NullError = 47,
@@ -423,6 +504,9 @@ namespace Google.Ads.GoogleAds.V26.Errors {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (QueryError != other.QueryError) return false;
+      if (QuotaError != other.QuotaError) return false;
+      if (CustomerError != other.CustomerError) return false;
       if (NewResourceCreationError != other.NewResourceCreationError) return false;
       if (NotEmptyError != other.NotEmptyError) return false;
       if (NullError != other.NullError) return false;
@@ -483,6 +567,9 @@ namespace Google.Ads.GoogleAds.V26.Errors {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (HasQueryError) hash ^= QueryError.GetHashCode();
+      if (HasQuotaError) hash ^= QuotaError.GetHashCode();
+      if (HasCustomerError) hash ^= CustomerError.GetHashCode();
       if (HasNewResourceCreationError) hash ^= NewResourceCreationError.GetHashCode();
       if (HasNotEmptyError) hash ^= NotEmptyError.GetHashCode();
       if (HasNullError) hash ^= NullError.GetHashCode();
@@ -555,6 +642,14 @@ namespace Google.Ads.GoogleAds.V26.Errors {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasQueryError) {
+        output.WriteRawTag(40);
+        output.WriteEnum((int) QueryError);
+      }
+      if (HasQuotaError) {
+        output.WriteRawTag(88);
+        output.WriteEnum((int) QuotaError);
+      }
       if (HasNewResourceCreationError) {
         output.WriteRawTag(232, 2);
         output.WriteEnum((int) NewResourceCreationError);
@@ -634,6 +729,10 @@ namespace Google.Ads.GoogleAds.V26.Errors {
       if (HasConversionActionError) {
         output.WriteRawTag(136, 4);
         output.WriteEnum((int) ConversionActionError);
+      }
+      if (HasCustomerError) {
+        output.WriteRawTag(208, 5);
+        output.WriteEnum((int) CustomerError);
       }
       if (HasConversionUploadError) {
         output.WriteRawTag(248, 6);
@@ -775,6 +874,15 @@ namespace Google.Ads.GoogleAds.V26.Errors {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (HasQueryError) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) QueryError);
+      }
+      if (HasQuotaError) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) QuotaError);
+      }
+      if (HasCustomerError) {
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) CustomerError);
+      }
       if (HasNewResourceCreationError) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) NewResourceCreationError);
       }
@@ -946,6 +1054,15 @@ namespace Google.Ads.GoogleAds.V26.Errors {
         return;
       }
       switch (other.ErrorCodeCase) {
+        case ErrorCodeOneofCase.QueryError:
+          QueryError = other.QueryError;
+          break;
+        case ErrorCodeOneofCase.QuotaError:
+          QuotaError = other.QuotaError;
+          break;
+        case ErrorCodeOneofCase.CustomerError:
+          CustomerError = other.CustomerError;
+          break;
         case ErrorCodeOneofCase.NewResourceCreationError:
           NewResourceCreationError = other.NewResourceCreationError;
           break;
@@ -1127,6 +1244,16 @@ namespace Google.Ads.GoogleAds.V26.Errors {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 40: {
+            errorCode_ = input.ReadEnum();
+            errorCodeCase_ = ErrorCodeOneofCase.QueryError;
+            break;
+          }
+          case 88: {
+            errorCode_ = input.ReadEnum();
+            errorCodeCase_ = ErrorCodeOneofCase.QuotaError;
+            break;
+          }
           case 360: {
             errorCode_ = input.ReadEnum();
             errorCodeCase_ = ErrorCodeOneofCase.NewResourceCreationError;
@@ -1225,6 +1352,11 @@ namespace Google.Ads.GoogleAds.V26.Errors {
           case 520: {
             errorCode_ = input.ReadEnum();
             errorCodeCase_ = ErrorCodeOneofCase.ConversionActionError;
+            break;
+          }
+          case 720: {
+            errorCode_ = input.ReadEnum();
+            errorCodeCase_ = ErrorCodeOneofCase.CustomerError;
             break;
           }
           case 888: {
