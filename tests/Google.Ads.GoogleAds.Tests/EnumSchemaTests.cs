@@ -21,6 +21,7 @@ namespace Google.Ads.GoogleAds.Tests
                 typeof(V25.Errors.MultiPartyAuthReviewErrorReflection), typeof(V25.Errors.QueryErrorReflection),
                 typeof(V25.Errors.QuotaErrorReflection), typeof(V26.Enums.GlsPhoneNumberTypeReflection),
                 typeof(V26.Errors.CustomerErrorReflection), typeof(V26.Errors.QueryErrorReflection), typeof(V26.Errors.QuotaErrorReflection),
+                typeof(V25.Enums.AdDestinationTypeReflection), typeof(V25.Errors.CriterionErrorReflection), typeof(V25.Errors.CurrencyCodeErrorReflection),
             };
             foreach (var holder in holders)
             {

@@ -1,0 +1,18 @@
+// Stand-in for google/ads/googleads/v25/errors/feed_item_error.proto: that schema is not in this code.
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V25.Errors {
+  public static class FeedItemErrorReflection {
+    public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v25/errors/feed_item_error.proto", typeof(FeedItemErrorEnum));
+  }
+
+  public sealed partial class FeedItemErrorEnum : StandInMessage<FeedItemErrorEnum> {
+    public static partial class Types {
+      public enum FeedItemError {
+        [pbr::OriginalName("UNSPECIFIED")] Unspecified = 0,
+        [pbr::OriginalName("UNKNOWN")] Unknown = 1,
+      }
+    }
+  }
+}
