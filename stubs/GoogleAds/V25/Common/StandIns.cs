@@ -8,4 +8,6 @@ namespace Google.Ads.GoogleAds.V25.Common {
   public sealed partial class AdditionalApplicationInfo : StandInMessage<AdditionalApplicationInfo> { }
   public static class DatesReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v25/common/dates.proto", typeof(DateRange)); }
   public sealed partial class DateRange : StandInMessage<DateRange> { }
+  public static class MetricsReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v25/common/metrics.proto", typeof(Metrics)); }
+  public sealed partial class Metrics : StandInMessage<Metrics> { }
 }
