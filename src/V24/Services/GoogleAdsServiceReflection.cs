@@ -5,13 +5,13 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Google.Ads.GoogleAds.V18.Services {
+namespace Google.Ads.GoogleAds.V24.Services {
 
-  /// <summary>Holder for reflection information generated from google/ads/googleads/v18/services/google_ads_service.proto</summary>
+  /// <summary>Holder for reflection information generated from google/ads/googleads/v24/services/google_ads_service.proto</summary>
   public static partial class GoogleAdsServiceReflection {
     #region Descriptor
 
-    /// <summary>File descriptor for google/ads/googleads/v18/services/google_ads_service.proto</summary>
+    /// <summary>File descriptor for google/ads/googleads/v24/services/google_ads_service.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Callers receive the field's current reference rather than a copy, so all readers share one
       // descriptor instance.
