@@ -21,4 +21,6 @@ namespace Google.Ads.GoogleAds.V24.Common {
   public sealed partial class VideoExperimentInfo : StandInMessage<VideoExperimentInfo> { }
   public static class MetricGoalReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v24/common/metric_goal.proto", typeof(MetricGoal)); }
   public sealed partial class MetricGoal : StandInMessage<MetricGoal> { }
+  public static class SegmentsReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v24/common/segments.proto", typeof(Segments)); }
+  public sealed partial class Segments : StandInMessage<Segments> { }
 }
