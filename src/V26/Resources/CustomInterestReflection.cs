@@ -64,8 +64,8 @@ namespace Google.Ads.GoogleAds.V26.Resources {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Google.Ads.GoogleAds.V26.Enums.CustomInterestMemberTypeReflection.Descriptor, global::Google.Ads.GoogleAds.V26.Enums.CustomInterestStatusReflection.Descriptor, global::Google.Ads.GoogleAds.V26.Enums.CustomInterestTypeReflection.Descriptor, global::Google.Api.FieldBehaviorReflection.Descriptor, global::Google.Api.ResourceReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Ads.GoogleAds.V26.Resources.CustomInterest), global::Google.Ads.GoogleAds.V26.Resources.CustomInterest.Parser, new[]{ "ResourceName", "Id", "Status", "Name", "Type", "Description", "Members" }, new[]{ "Id", "Name", "Description" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Ads.GoogleAds.V26.Resources.CustomInterestMember), global::Google.Ads.GoogleAds.V26.Resources.CustomInterestMember.Parser, new[]{ "MemberType", "Parameter" }, new[]{ "Parameter" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Ads.GoogleAds.V26.Resources.CustomInterest), global::Google.Ads.GoogleAds.V26.Resources.CustomInterest.Parser, new[]{ "ResourceName", "Id", "Status", "Name", "Type", "Description", "Members" }, new[]{ "Id", "Name", "Description" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Ads.GoogleAds.V26.Resources.CustomInterestMember), global::Google.Ads.GoogleAds.V26.Resources.CustomInterestMember.Parser, new[]{ "MemberType", "Parameter" }, new[]{ "Parameter" }, null, null, null)
           }));
     }
     #endregion

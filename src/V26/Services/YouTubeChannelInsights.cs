@@ -2,7 +2,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace Google.Ads.GoogleAds.V23.Services
+namespace Google.Ads.GoogleAds.V26.Services
 {
   /// <summary>Insights about a single video channel.</summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -28,7 +28,7 @@ namespace Google.Ads.GoogleAds.V23.Services
     public static pbr::MessageDescriptor Descriptor {
       // Position of this message among the message types in the service's file descriptor. It must
       // stay in step with the reflection class.
-      get { return global::Google.Ads.GoogleAds.V23.Services.ContentCreatorInsightsServiceReflection.Descriptor.MessageTypes[6]; }
+      get { return global::Google.Ads.GoogleAds.V26.Services.ContentCreatorInsightsServiceReflection.Descriptor.MessageTypes[6]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -42,7 +42,7 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     /// <summary>Field number for the "youtube_channel" field.</summary>
     public const int YoutubeChannelFieldNumber = 2;
-    private global::Google.Ads.GoogleAds.V23.Common.YouTubeChannelInfo youtubeChannel_;
+    private global::Google.Ads.GoogleAds.V26.Common.YouTubeChannelInfo youtubeChannel_;
 
     /// <summary>Field number for the "channel_url" field.</summary>
     public const int ChannelUrlFieldNumber = 9;
@@ -61,11 +61,11 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     /// <summary>Field number for the "country_location" field.</summary>
     public const int CountryLocationFieldNumber = 14;
-    private global::Google.Ads.GoogleAds.V23.Common.LocationInfo countryLocation_;
+    private global::Google.Ads.GoogleAds.V26.Common.LocationInfo countryLocation_;
 
     /// <summary>Field number for the "channel_metrics" field.</summary>
     public const int ChannelMetricsFieldNumber = 3;
-    private global::Google.Ads.GoogleAds.V23.Services.YouTubeMetrics channelMetrics_;
+    private global::Google.Ads.GoogleAds.V26.Services.YouTubeMetrics channelMetrics_;
 
     /// <summary>Field number for the "channel_audience_attributes" field.</summary>
     public const int ChannelAudienceAttributesFieldNumber = 7;
@@ -84,24 +84,28 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     /// <summary>Field number for the "relevance_score" field.</summary>
     public const int RelevanceScoreFieldNumber = 16;
+
+    /// <summary>Field number for the "data_sharing_consent_given" field.</summary>
+    public const int DataSharingConsentGivenFieldNumber = 18;
+    private bool dataSharingConsentGiven_;
     private string displayName_ = "";
     private string channelUrl_ = "";
     private string channelDescription_ = "";
     private string handle_ = "";
     private string thumbnailUrl_ = "";
     private string publishDate_ = "";
-    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> _repeated_channelAudienceAttributes_codec
-        = pb::FieldCodec.ForMessage(58, global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata.Parser);
-    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> channelAudienceAttributes_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata>();
-    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> _repeated_channelAttributes_codec
-        = pb::FieldCodec.ForMessage(42, global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata.Parser);
-    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> channelAttributes_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata>();
-    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> _repeated_topVideos_codec
-        = pb::FieldCodec.ForMessage(66, global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata.Parser);
-    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> topVideos_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata>();
-    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V23.Services.LanguageDistribution> _repeated_languageDistributions_codec
-        = pb::FieldCodec.ForMessage(122, global::Google.Ads.GoogleAds.V23.Services.LanguageDistribution.Parser);
-    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Services.LanguageDistribution> languageDistributions_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Services.LanguageDistribution>();
+    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> _repeated_channelAudienceAttributes_codec
+        = pb::FieldCodec.ForMessage(58, global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata.Parser);
+    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> channelAudienceAttributes_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata>();
+    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> _repeated_channelAttributes_codec
+        = pb::FieldCodec.ForMessage(42, global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata.Parser);
+    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> channelAttributes_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata>();
+    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> _repeated_topVideos_codec
+        = pb::FieldCodec.ForMessage(66, global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata.Parser);
+    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> topVideos_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata>();
+    private static readonly pb::FieldCodec<global::Google.Ads.GoogleAds.V26.Services.LanguageDistribution> _repeated_languageDistributions_codec
+        = pb::FieldCodec.ForMessage(122, global::Google.Ads.GoogleAds.V26.Services.LanguageDistribution.Parser);
+    private readonly pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Services.LanguageDistribution> languageDistributions_ = new pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Services.LanguageDistribution>();
     private string channelType_ = "";
     private double relevanceScore_;
 
@@ -133,6 +137,7 @@ namespace Google.Ads.GoogleAds.V23.Services
       publishDate_ = other.publishDate_;
       countryLocation_ = other.countryLocation_ != null ? other.countryLocation_.Clone() : null;
       channelMetrics_ = other.channelMetrics_ != null ? other.channelMetrics_.Clone() : null;
+      dataSharingConsentGiven_ = other.dataSharingConsentGiven_;
       // These readonly fields can be reassigned because this is a constructor. The empty lists
       // made by their initialisers are discarded.
       channelAudienceAttributes_ = other.channelAudienceAttributes_.Clone();
@@ -169,7 +174,7 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Ads.GoogleAds.V23.Common.YouTubeChannelInfo YoutubeChannel
+    public global::Google.Ads.GoogleAds.V26.Common.YouTubeChannelInfo YoutubeChannel
     {
       get { return youtubeChannel_; }
       set {
@@ -230,7 +235,7 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Ads.GoogleAds.V23.Common.LocationInfo CountryLocation
+    public global::Google.Ads.GoogleAds.V26.Common.LocationInfo CountryLocation
     {
       get { return countryLocation_; }
       set {
@@ -240,7 +245,7 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Ads.GoogleAds.V23.Services.YouTubeMetrics ChannelMetrics
+    public global::Google.Ads.GoogleAds.V26.Services.YouTubeMetrics ChannelMetrics
     {
       get { return channelMetrics_; }
       set {
@@ -250,7 +255,17 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> ChannelAudienceAttributes
+    public bool DataSharingConsentGiven
+    {
+      get { return dataSharingConsentGiven_; }
+      set {
+        dataSharingConsentGiven_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> ChannelAudienceAttributes
     {
       // Get-only, so callers change the contents of the list but cannot replace it. The copy
       // constructor, MergeFrom and parsing rely on it never being null.
@@ -259,21 +274,21 @@ namespace Google.Ads.GoogleAds.V23.Services
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> ChannelAttributes
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> ChannelAttributes
     {
       get { return channelAttributes_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Common.AudienceInsightsAttributeMetadata> TopVideos
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Common.AudienceInsightsAttributeMetadata> TopVideos
     {
       get { return topVideos_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V23.Services.LanguageDistribution> LanguageDistributions
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Services.LanguageDistribution> LanguageDistributions
     {
       get { return languageDistributions_; }
     }
@@ -335,6 +350,7 @@ namespace Google.Ads.GoogleAds.V23.Services
       if (PublishDate != other.PublishDate) return false;
       if (!object.Equals(CountryLocation, other.CountryLocation)) return false;
       if (!object.Equals(ChannelMetrics, other.ChannelMetrics)) return false;
+      if (DataSharingConsentGiven != other.DataSharingConsentGiven) return false;
       // Repeated fields compare element by element, and order matters.
       if(!channelAudienceAttributes_.Equals(other.channelAudienceAttributes_)) return false;
       if(!channelAttributes_.Equals(other.channelAttributes_)) return false;
@@ -368,6 +384,7 @@ namespace Google.Ads.GoogleAds.V23.Services
       if (PublishDate.Length != 0) hash ^= PublishDate.GetHashCode();
       if (countryLocation_ != null) hash ^= CountryLocation.GetHashCode();
       if (channelMetrics_ != null) hash ^= ChannelMetrics.GetHashCode();
+      if (DataSharingConsentGiven != false) hash ^= DataSharingConsentGiven.GetHashCode();
       hash ^= channelAudienceAttributes_.GetHashCode();
       hash ^= channelAttributes_.GetHashCode();
       hash ^= topVideos_.GetHashCode();
@@ -466,6 +483,10 @@ namespace Google.Ads.GoogleAds.V23.Services
         output.WriteRawTag(129, 1);
         output.WriteDouble(RelevanceScore);
       }
+      if (DataSharingConsentGiven != false) {
+        output.WriteRawTag(144, 1);
+        output.WriteBool(DataSharingConsentGiven);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -509,6 +530,9 @@ namespace Google.Ads.GoogleAds.V23.Services
       if (channelMetrics_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(ChannelMetrics);
       }
+      if (DataSharingConsentGiven != false) {
+        size += 2 + 1;
+      }
       size += channelAudienceAttributes_.CalculateSize(_repeated_channelAudienceAttributes_codec);
       size += channelAttributes_.CalculateSize(_repeated_channelAttributes_codec);
       size += topVideos_.CalculateSize(_repeated_topVideos_codec);
@@ -547,7 +571,7 @@ namespace Google.Ads.GoogleAds.V23.Services
       // new instance is created only when this side has none.
       if (other.youtubeChannel_ != null) {
         if (youtubeChannel_ == null) {
-          YoutubeChannel = new global::Google.Ads.GoogleAds.V23.Common.YouTubeChannelInfo();
+          YoutubeChannel = new global::Google.Ads.GoogleAds.V26.Common.YouTubeChannelInfo();
         }
         YoutubeChannel.MergeFrom(other.YoutubeChannel);
       }
@@ -568,15 +592,18 @@ namespace Google.Ads.GoogleAds.V23.Services
       }
       if (other.countryLocation_ != null) {
         if (countryLocation_ == null) {
-          CountryLocation = new global::Google.Ads.GoogleAds.V23.Common.LocationInfo();
+          CountryLocation = new global::Google.Ads.GoogleAds.V26.Common.LocationInfo();
         }
         CountryLocation.MergeFrom(other.CountryLocation);
       }
       if (other.channelMetrics_ != null) {
         if (channelMetrics_ == null) {
-          ChannelMetrics = new global::Google.Ads.GoogleAds.V23.Services.YouTubeMetrics();
+          ChannelMetrics = new global::Google.Ads.GoogleAds.V26.Services.YouTubeMetrics();
         }
         ChannelMetrics.MergeFrom(other.ChannelMetrics);
+      }
+      if (other.DataSharingConsentGiven != false) {
+        DataSharingConsentGiven = other.DataSharingConsentGiven;
       }
       // Repeated fields append, so merging the same message twice duplicates every element.
       channelAudienceAttributes_.Add(other.channelAudienceAttributes_);
@@ -630,14 +657,14 @@ namespace Google.Ads.GoogleAds.V23.Services
             // A sub-message that appears more than once on the wire is merged into one instance,
             // the same as in MergeFrom.
             if (youtubeChannel_ == null) {
-              YoutubeChannel = new global::Google.Ads.GoogleAds.V23.Common.YouTubeChannelInfo();
+              YoutubeChannel = new global::Google.Ads.GoogleAds.V26.Common.YouTubeChannelInfo();
             }
             input.ReadMessage(YoutubeChannel);
             break;
           }
           case 26: {
             if (channelMetrics_ == null) {
-              ChannelMetrics = new global::Google.Ads.GoogleAds.V23.Services.YouTubeMetrics();
+              ChannelMetrics = new global::Google.Ads.GoogleAds.V26.Services.YouTubeMetrics();
             }
             input.ReadMessage(ChannelMetrics);
             break;
@@ -680,7 +707,7 @@ namespace Google.Ads.GoogleAds.V23.Services
           }
           case 114: {
             if (countryLocation_ == null) {
-              CountryLocation = new global::Google.Ads.GoogleAds.V23.Common.LocationInfo();
+              CountryLocation = new global::Google.Ads.GoogleAds.V26.Common.LocationInfo();
             }
             input.ReadMessage(CountryLocation);
             break;
@@ -693,6 +720,10 @@ namespace Google.Ads.GoogleAds.V23.Services
           // the single value 129.
           case 129: {
             RelevanceScore = input.ReadDouble();
+            break;
+          }
+          case 144: {
+            DataSharingConsentGiven = input.ReadBool();
             break;
           }
         }

@@ -1,0 +1,11 @@
+// Stand-in for FinalUrlImageGenerationInput of google/ads/googleads/v26/services/asset_generation_service.proto: the schema is in AssetGenerationServiceReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V26.Services {
+  public sealed partial class FinalUrlImageGenerationInput : StandInMessage<FinalUrlImageGenerationInput> {
+    public string FinalUrl { get => Get<string>(); set => Set(value); }
+  }
+}

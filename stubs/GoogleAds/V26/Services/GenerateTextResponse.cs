@@ -1,0 +1,11 @@
+// Stand-in for GenerateTextResponse of google/ads/googleads/v26/services/asset_generation_service.proto: the schema is in AssetGenerationServiceReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V26.Services {
+  public sealed partial class GenerateTextResponse : StandInMessage<GenerateTextResponse> {
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Services.GeneratedText> GeneratedText => List<global::Google.Ads.GoogleAds.V26.Services.GeneratedText>();
+  }
+}

@@ -1,0 +1,12 @@
+// Stand-in for GeneratedText of google/ads/googleads/v26/services/asset_generation_service.proto: the schema is in AssetGenerationServiceReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V26.Services {
+  public sealed partial class GeneratedText : StandInMessage<GeneratedText> {
+    public string Text { get => Get<string>(); set => Set(value); }
+    public global::Google.Ads.GoogleAds.V26.Enums.AssetFieldTypeEnum.Types.AssetFieldType AssetFieldType { get => Get<global::Google.Ads.GoogleAds.V26.Enums.AssetFieldTypeEnum.Types.AssetFieldType>(); set => Set(value); }
+  }
+}

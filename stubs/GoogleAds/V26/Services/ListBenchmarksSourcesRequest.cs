@@ -1,0 +1,12 @@
+// Stand-in for ListBenchmarksSourcesRequest of google/ads/googleads/v26/services/benchmarks_service.proto: the schema is in BenchmarksServiceReflection, the generated class is not in this code.
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using Google.Ads.GoogleAds.StandIns;
+
+namespace Google.Ads.GoogleAds.V26.Services {
+  public sealed partial class ListBenchmarksSourcesRequest : StandInMessage<ListBenchmarksSourcesRequest> {
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Enums.BenchmarksSourceTypeEnum.Types.BenchmarksSourceType> BenchmarksSources => List<global::Google.Ads.GoogleAds.V26.Enums.BenchmarksSourceTypeEnum.Types.BenchmarksSourceType>();
+    public global::Google.Ads.GoogleAds.V26.Common.AdditionalApplicationInfo ApplicationInfo { get => Get<global::Google.Ads.GoogleAds.V26.Common.AdditionalApplicationInfo>(); set => Set(value); }
+  }
+}
