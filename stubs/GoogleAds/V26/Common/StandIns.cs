@@ -25,4 +25,13 @@ namespace Google.Ads.GoogleAds.V26.Common {
   public sealed partial class RealTimeBiddingSetting : StandInMessage<RealTimeBiddingSetting> { }
   public static class TargetingSettingReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/common/targeting_setting.proto", typeof(TargetingSetting)); }
   public sealed partial class TargetingSetting : StandInMessage<TargetingSetting> { }
+  public static class AdditionalApplicationInfoReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/common/additional_application_info.proto", typeof(AdditionalApplicationInfo)); }
+  public sealed partial class AdditionalApplicationInfo : StandInMessage<AdditionalApplicationInfo> { }
+  public static class AudienceInsightsAttributeReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/common/audience_insights_attribute.proto", typeof(AudienceInsightsAttribute), typeof(AudienceInsightsAttributeMetadata), typeof(AudienceInsightsEntity), typeof(InsightsAudienceAttributeGroup)); }
+  public sealed partial class AudienceInsightsAttribute : StandInMessage<AudienceInsightsAttribute> { }
+  public sealed partial class AudienceInsightsAttributeMetadata : StandInMessage<AudienceInsightsAttributeMetadata> { }
+  public sealed partial class AudienceInsightsEntity : StandInMessage<AudienceInsightsEntity> { }
+  public sealed partial class InsightsAudienceAttributeGroup : StandInMessage<InsightsAudienceAttributeGroup> { }
+  public static class DatesReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/common/dates.proto", typeof(DateRange)); }
+  public sealed partial class DateRange : StandInMessage<DateRange> { }
 }

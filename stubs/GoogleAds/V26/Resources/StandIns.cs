@@ -6,4 +6,6 @@ using Google.Ads.GoogleAds.StandIns;
 namespace Google.Ads.GoogleAds.V26.Resources {
   public static class AdReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/resources/ad.proto", typeof(Ad)); }
   public sealed partial class Ad : StandInMessage<Ad> { }
+  public static class CustomerBudgetNetworkSettingReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/resources/customer_budget_network_setting.proto", typeof(CustomerBudgetNetworkSetting)); }
+  public sealed partial class CustomerBudgetNetworkSetting : StandInMessage<CustomerBudgetNetworkSetting> { }
 }
