@@ -79,5 +79,32 @@ namespace Google.Ads.GoogleAds.Tests
             var response = await client.MutateCustomerAssetSetsAsync(new V26.Services.MutateCustomerAssetSetsRequest());
             Assert.Equal(new V26.Services.MutateCustomerAssetSetsResponse(), response);
         }
+
+        // Joined V26 service: its descriptor's methods reach the implementation bound through BindService.
+        private Task<TResponse> CallContentCreatorInsights<TRequest, TResponse>(string name, TRequest request)
+            where TRequest : class, IMessage<TRequest> where TResponse : class, IMessage<TResponse>
+        {
+            var found = V26.Services.ContentCreatorInsightsService.Descriptor.FindMethodByName(name);
+            var method = new Method<TRequest, TResponse>(MethodType.Unary, found.Service.FullName, found.Name,
+                Marshallers.Create(m => m.ToByteArray(), b => (TRequest) found.InputType.Parser.ParseFrom(b)),
+                Marshallers.Create(m => m.ToByteArray(), b => (TResponse) found.OutputType.Parser.ParseFrom(b)));
+            return server.Channel.CreateCallInvoker().AsyncUnaryCall(method, null, default, request).ResponseAsync;
+        }
+
+        [Fact]
+        public async Task ContentCreatorInsightsServiceCallsServer()
+        {
+            var channels = new V26.Services.GenerateCreatorInsightsRequest.Types.YouTubeChannels { YoutubeChannelHandles = { "@a" } };
+            channels.YoutubeChannels.Add(new V26.Common.YouTubeChannelInfo { ChannelId = "UC1" });
+            var creators = await CallContentCreatorInsights<V26.Services.GenerateCreatorInsightsRequest, V26.Services.GenerateCreatorInsightsResponse>(
+                "GenerateCreatorInsights", new V26.Services.GenerateCreatorInsightsRequest { CustomerId = "1", SearchChannels = channels });
+            Assert.Equal(new[] { "UC1", "@a" }, creators.CreatorInsights.Select(c => c.CreatorName));
+            Assert.Equal("UC1", creators.CreatorInsights[0].CreatorChannels.Single().YoutubeChannel.ChannelId);
+            Assert.Equal("@a", creators.CreatorInsights[1].CreatorChannels.Single().Handle);
+            var location = new V26.Common.LocationInfo { GeoTargetConstant = "geoTargetConstants/2840" };
+            var trends = await CallContentCreatorInsights<V26.Services.GenerateTrendingInsightsRequest, V26.Services.GenerateTrendingInsightsResponse>(
+                "GenerateTrendingInsights", new V26.Services.GenerateTrendingInsightsRequest { CustomerId = "1", CountryLocation = location });
+            Assert.Equal(location, trends.TrendInsights.Single().RelatedCreators.Single().CreatorChannels.Single().CountryLocation);
+        }
     }
 }
