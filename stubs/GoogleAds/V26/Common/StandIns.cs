@@ -34,4 +34,6 @@ namespace Google.Ads.GoogleAds.V26.Common {
   public sealed partial class InsightsAudienceAttributeGroup : StandInMessage<InsightsAudienceAttributeGroup> { }
   public static class DatesReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/common/dates.proto", typeof(DateRange)); }
   public sealed partial class DateRange : StandInMessage<DateRange> { }
+  public static class SegmentsReflection { public static pbr::FileDescriptor Descriptor { get; } = StandInFiles.Build("google/ads/googleads/v26/common/segments.proto", typeof(Segments)); }
+  public sealed partial class Segments : StandInMessage<Segments> { }
 }

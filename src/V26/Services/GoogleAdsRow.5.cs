@@ -1,4 +1,4 @@
-namespace Google.Ads.GoogleAds.V23.Services {
+namespace Google.Ads.GoogleAds.V26.Services {
     public sealed partial class GoogleAdsRow : Google.Protobuf.IMessage<GoogleAdsRow>, Google.Protobuf.IMessage, System.IEquatable<GoogleAdsRow>, Google.Protobuf.IDeepCloneable<GoogleAdsRow>, Google.Protobuf.IBufferMessage {
         [System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
