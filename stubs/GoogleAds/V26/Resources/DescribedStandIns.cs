@@ -1,10 +1,100 @@
-// Stand-in for ShoppingProduct of google/ads/googleads/v26/resources/shopping_product.proto: the schema is in ShoppingProductReflection, the generated class is not in this code.
+// Stand-ins for generated classes of Google.Ads.GoogleAds.V26.Resources that are not in this code.
+// The schema of each is in the holder named above it, through which its fields are read and written.
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using Google.Ads.GoogleAds.StandIns;
 
 namespace Google.Ads.GoogleAds.V26.Resources {
+  // CampaignAggregateAssetViewReflection (google/ads/googleads/v26/resources/campaign_aggregate_asset_view.proto)
+  public sealed partial class CampaignAggregateAssetView : StandInMessage<CampaignAggregateAssetView> {
+    public string ResourceName { get => Get<string>(); set => Set(value); }
+    public string Campaign { get => Get<string>(); set => Set(value); }
+    public bool HasCampaign => Has(nameof(Campaign));
+    public void ClearCampaign() => Clear(nameof(Campaign));
+    public string Asset { get => Get<string>(); set => Set(value); }
+    public bool HasAsset => Has(nameof(Asset));
+    public void ClearAsset() => Clear(nameof(Asset));
+    public global::Google.Ads.GoogleAds.V26.Enums.AssetSourceEnum.Types.AssetSource AssetSource { get => Get<global::Google.Ads.GoogleAds.V26.Enums.AssetSourceEnum.Types.AssetSource>(); set => Set(value); }
+    public bool HasAssetSource => Has(nameof(AssetSource));
+    public void ClearAssetSource() => Clear(nameof(AssetSource));
+    public global::Google.Ads.GoogleAds.V26.Enums.AssetFieldTypeEnum.Types.AssetFieldType FieldType { get => Get<global::Google.Ads.GoogleAds.V26.Enums.AssetFieldTypeEnum.Types.AssetFieldType>(); set => Set(value); }
+    public bool HasFieldType => Has(nameof(FieldType));
+    public void ClearFieldType() => Clear(nameof(FieldType));
+  }
+
+  // CustomInterestReflection (google/ads/googleads/v26/resources/custom_interest.proto)
+  public sealed partial class CustomInterest : StandInMessage<CustomInterest> {
+    public string ResourceName { get => Get<string>(); set => Set(value); }
+    public long Id { get => Get<long>(); set => Set(value); }
+    public bool HasId => Has(nameof(Id));
+    public void ClearId() => Clear(nameof(Id));
+    public global::Google.Ads.GoogleAds.V26.Enums.CustomInterestStatusEnum.Types.CustomInterestStatus Status { get => Get<global::Google.Ads.GoogleAds.V26.Enums.CustomInterestStatusEnum.Types.CustomInterestStatus>(); set => Set(value); }
+    public string Name { get => Get<string>(); set => Set(value); }
+    public bool HasName => Has(nameof(Name));
+    public void ClearName() => Clear(nameof(Name));
+    public global::Google.Ads.GoogleAds.V26.Enums.CustomInterestTypeEnum.Types.CustomInterestType Type { get => Get<global::Google.Ads.GoogleAds.V26.Enums.CustomInterestTypeEnum.Types.CustomInterestType>(); set => Set(value); }
+    public string Description { get => Get<string>(); set => Set(value); }
+    public bool HasDescription => Has(nameof(Description));
+    public void ClearDescription() => Clear(nameof(Description));
+    public pbc::RepeatedField<global::Google.Ads.GoogleAds.V26.Resources.CustomInterestMember> Members => List<global::Google.Ads.GoogleAds.V26.Resources.CustomInterestMember>();
+  }
+
+  // CustomInterestReflection (google/ads/googleads/v26/resources/custom_interest.proto)
+  public sealed partial class CustomInterestMember : StandInMessage<CustomInterestMember> {
+    public global::Google.Ads.GoogleAds.V26.Enums.CustomInterestMemberTypeEnum.Types.CustomInterestMemberType MemberType { get => Get<global::Google.Ads.GoogleAds.V26.Enums.CustomInterestMemberTypeEnum.Types.CustomInterestMemberType>(); set => Set(value); }
+    public string Parameter { get => Get<string>(); set => Set(value); }
+    public bool HasParameter => Has(nameof(Parameter));
+    public void ClearParameter() => Clear(nameof(Parameter));
+  }
+
+  // LiftMeasurementFlightReflection (google/ads/googleads/v26/resources/lift_measurement_flight.proto)
+  public sealed partial class LiftMeasurementFlight : StandInMessage<LiftMeasurementFlight> {
+    public string ResourceName { get => Get<string>(); set => Set(value); }
+    public long LiftMeasurementConfigId { get => Get<long>(); set => Set(value); }
+    public bool HasLiftMeasurementConfigId => Has(nameof(LiftMeasurementConfigId));
+    public void ClearLiftMeasurementConfigId() => Clear(nameof(LiftMeasurementConfigId));
+    public long LiftMeasurementFlightId { get => Get<long>(); set => Set(value); }
+    public bool HasLiftMeasurementFlightId => Has(nameof(LiftMeasurementFlightId));
+    public void ClearLiftMeasurementFlightId() => Clear(nameof(LiftMeasurementFlightId));
+    public global::Google.Ads.GoogleAds.V26.Resources.LiftMeasurementFlightSurveyLiftInfo SurveyLiftInfo { get => Get<global::Google.Ads.GoogleAds.V26.Resources.LiftMeasurementFlightSurveyLiftInfo>(); set => Set(value); }
+    public bool HasSurveyLiftInfo => Has(nameof(SurveyLiftInfo));
+    public void ClearSurveyLiftInfo() => Clear(nameof(SurveyLiftInfo));
+    public string Name { get => Get<string>(); set => Set(value); }
+    public bool HasName => Has(nameof(Name));
+    public void ClearName() => Clear(nameof(Name));
+    public global::Google.Ads.GoogleAds.V26.Enums.LiftMeasurementFlightStatusEnum.Types.LiftMeasurementFlightStatus Status { get => Get<global::Google.Ads.GoogleAds.V26.Enums.LiftMeasurementFlightStatusEnum.Types.LiftMeasurementFlightStatus>(); set => Set(value); }
+    public global::Google.Ads.GoogleAds.V26.Enums.LiftMetricTypeEnum.Types.LiftMetricType LiftType { get => Get<global::Google.Ads.GoogleAds.V26.Enums.LiftMetricTypeEnum.Types.LiftMetricType>(); set => Set(value); }
+    public global::Google.Ads.GoogleAds.V26.Resources.LiftMeasurementFlightSurveyLiftMeasurement SurveyLiftMeasurement { get => Get<global::Google.Ads.GoogleAds.V26.Resources.LiftMeasurementFlightSurveyLiftMeasurement>(); set => Set(value); }
+    public bool HasSurveyLiftMeasurement => Has(nameof(SurveyLiftMeasurement));
+    public void ClearSurveyLiftMeasurement() => Clear(nameof(SurveyLiftMeasurement));
+    public string StartDate { get => Get<string>(); set => Set(value); }
+    public bool HasStartDate => Has(nameof(StartDate));
+    public void ClearStartDate() => Clear(nameof(StartDate));
+    public string EndDate { get => Get<string>(); set => Set(value); }
+    public bool HasEndDate => Has(nameof(EndDate));
+    public void ClearEndDate() => Clear(nameof(EndDate));
+  }
+
+  // LiftMeasurementFlightReflection (google/ads/googleads/v26/resources/lift_measurement_flight.proto)
+  public sealed partial class LiftMeasurementFlightSurveyLiftInfo : StandInMessage<LiftMeasurementFlightSurveyLiftInfo> {
+    public global::Google.Ads.GoogleAds.V26.Enums.SurveyLiftFlightTargetResponseModeEnum.Types.SurveyLiftFlightTargetResponseMode TargetResponseMode { get => Get<global::Google.Ads.GoogleAds.V26.Enums.SurveyLiftFlightTargetResponseModeEnum.Types.SurveyLiftFlightTargetResponseMode>(); set => Set(value); }
+  }
+
+  // LiftMeasurementFlightReflection (google/ads/googleads/v26/resources/lift_measurement_flight.proto)
+  public sealed partial class LiftMeasurementFlightSurveyLiftMeasurement : StandInMessage<LiftMeasurementFlightSurveyLiftMeasurement> {
+    public long ResponseCollectionRatioMicros { get => Get<long>(); set => Set(value); }
+    public bool HasResponseCollectionRatioMicros => Has(nameof(ResponseCollectionRatioMicros));
+    public void ClearResponseCollectionRatioMicros() => Clear(nameof(ResponseCollectionRatioMicros));
+    public string MinSurveyResponseDate { get => Get<string>(); set => Set(value); }
+    public bool HasMinSurveyResponseDate => Has(nameof(MinSurveyResponseDate));
+    public void ClearMinSurveyResponseDate() => Clear(nameof(MinSurveyResponseDate));
+    public string MaxSurveyResponseDate { get => Get<string>(); set => Set(value); }
+    public bool HasMaxSurveyResponseDate => Has(nameof(MaxSurveyResponseDate));
+    public void ClearMaxSurveyResponseDate() => Clear(nameof(MaxSurveyResponseDate));
+  }
+
+  // ShoppingProductReflection (google/ads/googleads/v26/resources/shopping_product.proto)
   public sealed partial class ShoppingProduct : StandInMessage<ShoppingProduct> {
     public string ResourceName { get => Get<string>(); set => Set(value); }
     public long MerchantCenterId { get => Get<long>(); set => Set(value); }
