@@ -1,6 +1,6 @@
 // Stand-in: builds the descriptor holders that stand in for imported .proto files whose schemas
 // are not in this code. Each such file holds field-less stand-in messages (with the enums nested in
-// their Types class) and top-level stand-in enums; it is named and packaged as the imported file.
+// their Types class); it is named and packaged as the imported file.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,24 +23,19 @@ namespace Google.Ads.GoogleAds.StandIns
                 Package = name.Substring(0, name.LastIndexOf('/')).Replace('/', '.'),
                 Syntax = "proto3",
             };
-            var enums = types.Where(t => t.IsEnum).ToArray();
-            proto.EnumType.Add(enums.Select(EnumProto));
-            var messages = types.Where(t => !t.IsEnum).Select(MessageProto).ToArray();
+            var messages = types.Select(MessageProto).ToArray();
             proto.MessageType.Add(messages.Select(m => m.Item1));
             return FileDescriptor.FromGeneratedCode(proto.ToByteArray(), new FileDescriptor[0],
-                new GeneratedClrTypeInfo(enums, null, messages.Select(m => m.Item2).ToArray()));
+                new GeneratedClrTypeInfo(null, null, messages.Select(m => m.Item2).ToArray()));
         }
 
         private static Tuple<DescriptorProto, GeneratedClrTypeInfo> MessageProto(Type type)
         {
             var proto = new DescriptorProto { Name = type.Name };
-            var nested = type.GetNestedType("Types")?.GetNestedTypes() ?? new Type[0];
-            var enums = nested.Where(t => t.IsEnum).ToArray();
+            var enums = type.GetNestedType("Types")?.GetNestedTypes() ?? new Type[0];
             proto.EnumType.Add(enums.Select(EnumProto));
-            var messages = nested.Where(t => typeof(IMessage).IsAssignableFrom(t)).Select(MessageProto).ToArray();
-            proto.NestedType.Add(messages.Select(m => m.Item1));
             var parser = (MessageParser) type.GetProperty("Parser", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue(null);
-            var info = new GeneratedClrTypeInfo(type, parser, new string[0], new string[0], enums, null, messages.Select(m => m.Item2).ToArray());
+            var info = new GeneratedClrTypeInfo(type, parser, new string[0], new string[0], enums, null, null);
             return Tuple.Create(proto, info);
         }
 

@@ -60,12 +60,6 @@ namespace Google.Ads.GoogleAds.StandIns
             return (RepeatedField<TValue>) list;
         }
 
-        protected MapField<TKey, TValue> Map<TKey, TValue>([CallerMemberName] string name = null)
-        {
-            if (!values.TryGetValue(name, out var map)) values[name] = map = new MapField<TKey, TValue>();
-            return (MapField<TKey, TValue>) map;
-        }
-
         /// <summary>The number of the oneof member that is set (0 for none).</summary>
         protected int OneofCase(string oneofName)
         {
@@ -146,22 +140,7 @@ namespace Google.Ads.GoogleAds.StandIns
                 foreach (var field in Descriptor.Fields.InFieldNumberOrder())
                 {
                     if (!values.TryGetValue(field.PropertyName, out var value)) continue;
-                    if (field.IsMap)
-                    {
-                        var key = field.MessageType.FindFieldByNumber(1);
-                        var entryValue = field.MessageType.FindFieldByNumber(2);
-                        foreach (DictionaryEntry entry in (IDictionary) value)
-                        {
-                            var entryStream = new MemoryStream();
-                            var entryOutput = new CodedOutputStream(entryStream);
-                            WriteValue(entryOutput, key, entry.Key);
-                            WriteValue(entryOutput, entryValue, entry.Value);
-                            entryOutput.Flush();
-                            output.WriteTag(field.FieldNumber, WireFormat.WireType.LengthDelimited);
-                            output.WriteBytes(ByteString.CopyFrom(entryStream.ToArray()));
-                        }
-                    }
-                    else if (field.IsRepeated)
+                    if (field.IsRepeated)
                     {
                         foreach (var item in (IList) value) WriteValue(output, field, item);
                     }
@@ -189,23 +168,7 @@ namespace Google.Ads.GoogleAds.StandIns
                     unknownFields = UnknownFieldSet.MergeFieldFrom(unknownFields, input);
                     continue;
                 }
-                if (field.IsMap)
-                {
-                    var entry = new CodedInputStream(input.ReadBytes().ToByteArray());
-                    var key = field.MessageType.FindFieldByNumber(1);
-                    var entryValue = field.MessageType.FindFieldByNumber(2);
-                    object k = DefaultOf(key), v = DefaultOf(entryValue);
-                    uint entryTag;
-                    while ((entryTag = entry.ReadTag()) != 0)
-                    {
-                        int number = WireFormat.GetTagFieldNumber(entryTag);
-                        if (number == 1) k = ReadValue(entry, key, null);
-                        else if (number == 2) v = ReadValue(entry, entryValue, null);
-                        else entry.SkipLastField();
-                    }
-                    ((IDictionary) field.Accessor.GetValue(this))[k] = v;
-                }
-                else if (field.IsRepeated)
+                if (field.IsRepeated)
                 {
                     var list = (IList) field.Accessor.GetValue(this);
                     if (wireType == WireFormat.WireType.LengthDelimited && WireTypeOf(field.FieldType) != WireFormat.WireType.LengthDelimited)

@@ -63,9 +63,6 @@ namespace Google.Ads.GoogleAds.V26.Services
             return new CustomerAssetSetServiceClientImpl(new CustomerAssetSetService.CustomerAssetSetServiceClient(callInvoker), settings, logger);
         }
 
-        /// <summary>The underlying gRPC CustomerAssetSetService client</summary>
-        public virtual CustomerAssetSetService.CustomerAssetSetServiceClient GrpcClient => throw new System.NotImplementedException();
-
         /// <summary>Adds or removes associations between customers and asset sets.</summary>
         public virtual MutateCustomerAssetSetsResponse MutateCustomerAssetSets(MutateCustomerAssetSetsRequest request, gaxgrpc::CallSettings callSettings = null) =>
             throw new System.NotImplementedException();
@@ -83,14 +80,10 @@ namespace Google.Ads.GoogleAds.V26.Services
         /// <summary>Constructs a client wrapper for the CustomerAssetSetService service.</summary>
         public CustomerAssetSetServiceClientImpl(CustomerAssetSetService.CustomerAssetSetServiceClient grpcClient, CustomerAssetSetServiceSettings settings, mel::ILogger logger)
         {
-            GrpcClient = grpcClient;
             CustomerAssetSetServiceSettings effectiveSettings = settings ?? CustomerAssetSetServiceSettings.GetDefault();
             gaxgrpc::ClientHelper clientHelper = new gaxgrpc::ClientHelper(new gaxgrpc::ClientHelper.Options { Settings = effectiveSettings, Logger = logger });
             _callMutateCustomerAssetSets = clientHelper.BuildApiCall<MutateCustomerAssetSetsRequest, MutateCustomerAssetSetsResponse>("MutateCustomerAssetSets", grpcClient.MutateCustomerAssetSetsAsync, grpcClient.MutateCustomerAssetSets, effectiveSettings.MutateCustomerAssetSetsSettings);
         }
-
-        /// <summary>The underlying gRPC CustomerAssetSetService client</summary>
-        public override CustomerAssetSetService.CustomerAssetSetServiceClient GrpcClient { get; }
 
         public override MutateCustomerAssetSetsResponse MutateCustomerAssetSets(MutateCustomerAssetSetsRequest request, gaxgrpc::CallSettings callSettings = null) =>
             _callMutateCustomerAssetSets.Sync(request, callSettings);
